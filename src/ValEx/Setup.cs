@@ -301,16 +301,14 @@ namespace ValEx
             ItemDrop IspearIron = SpearIron.GetComponent<ItemDrop>();
             IspearIron.m_itemData.m_dropPrefab = SpearIron;
             IspearIron.m_itemData.m_shared.m_name = "Iron Spear";
-            // The description is assigned exactly as written here. It has no effect on
-            // registration.
-            IspearIron.m_itemData.m_shared.m_description = "A  made out of Iron";
+            IspearIron.m_itemData.m_shared.m_description = "A Spear made out of Iron";
 
             // Iron Knife
             GameObject KnifeIron = ab.LoadAsset<GameObject>("Assets/ValEx/Weapons/Iron/KnifeIron.prefab");
             ItemDrop IknifeIron = KnifeIron.GetComponent<ItemDrop>();
             IknifeIron.m_itemData.m_dropPrefab = KnifeIron;
             IknifeIron.m_itemData.m_shared.m_name = "Iron Knife";
-            IknifeIron.m_itemData.m_shared.m_description = "A  made out of Iron";
+            IknifeIron.m_itemData.m_shared.m_description = "A Knife made out of Iron";
 
             // Abyssal Bow
             GameObject BowAbyssal = ab.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/BowAbyssal.prefab");
@@ -352,7 +350,7 @@ namespace ValEx
             ItemDrop ImaceAbyssal = MaceAbyssal.GetComponent<ItemDrop>();
             ImaceAbyssal.m_itemData.m_dropPrefab = MaceAbyssal;
             ImaceAbyssal.m_itemData.m_shared.m_name = "Abyssal Mace";
-            ImaceAbyssal.m_itemData.m_shared.m_description = "A fiendish Mac";
+            ImaceAbyssal.m_itemData.m_shared.m_description = "A fiendish Mace";
 
             // Abyssal Sword
             GameObject SwordAbyssal = ab.LoadAsset<GameObject>("Assets/ValEx/Weapons/Abyssal/SwordAbyssal.prefab");
@@ -1278,6 +1276,17 @@ namespace ValEx
                     }
                 );
 
+            // Abyssal Axe
+            AccessTools.Method(typeof(PrefabManager), "RegisterPrefab", new System.Type[] { typeof(GameObject), typeof(string) })
+                .Invoke(
+                    PrefabManager.Instance,
+                    new object[]
+                    {
+                        AxeAbyssal,
+                        "AxeAbyssal"
+                    }
+                );
+
             // Silver Bow
             AccessTools.Method(typeof(PrefabManager), "RegisterPrefab", new System.Type[] { typeof(GameObject), typeof(string) })
                 .Invoke(
@@ -1932,6 +1941,7 @@ namespace ValEx
             ObjectManager.Instance.RegisterItem("SwordAbyssal");
             ObjectManager.Instance.RegisterItem("ShieldAbyssal");
             ObjectManager.Instance.RegisterItem("ShieldAbyssalTower");
+            ObjectManager.Instance.RegisterItem("AxeAbyssal");
 
             // Weapons Silver
             ObjectManager.Instance.RegisterItem("BowSilver");
@@ -2757,6 +2767,16 @@ namespace ValEx
             ObjectManager.Instance.RegisterRecipe(new RecipeConfig
             {
                 Item = "ShieldAbyssalTower",
+                Requirements = new PieceRequirementConfig[]
+                {
+                    new PieceRequirementConfig { Item = "Wood", Amount = 1}
+                }
+            });
+
+            // Abyssal Axe
+            ObjectManager.Instance.RegisterRecipe(new RecipeConfig
+            {
+                Item = "AxeAbyssal",
                 Requirements = new PieceRequirementConfig[]
                 {
                     new PieceRequirementConfig { Item = "Wood", Amount = 1}

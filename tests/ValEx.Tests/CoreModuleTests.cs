@@ -21,8 +21,8 @@ namespace ValEx.Tests
             ObjectDB db = Program.StartGame();
 
             var added = db.m_items.Skip(Program.GameItems.Length).Select(item => item.name).ToList();
-            Assert.Equal(129, added.Count);
-            Assert.Equal(129, db.m_recipes.Count);
+            Assert.Equal(130, added.Count);
+            Assert.Equal(130, db.m_recipes.Count);
             Assert.Equal(added, db.m_recipes.Select(recipe => recipe.m_item.gameObject.name));
         }
 
