@@ -22,6 +22,7 @@ namespace ValEx.Tests
 
             var added = db.m_items.Skip(Program.GameItems.Length).Select(item => item.name).ToList();
             Assert.Equal(130, added.Count);
+            Assert.Contains("AxeAbyssal", added);
             Assert.Equal(130, db.m_recipes.Count);
             Assert.Equal(added, db.m_recipes.Select(recipe => recipe.m_item.gameObject.name));
         }
