@@ -97,37 +97,34 @@ namespace ValEx
 
             //Armor
 
-            GameObject IHelmetHeavymetal = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/HelmetHeavymetal.prefab");
+            GameObject HelmetHeavymetal = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/HelmetHeavymetal.prefab");
             // The Heavymetal armor pieces are loaded from the bundle and configured here, unlike
             // the other armor sets, which are built by their own classes and registered further
             // down.
-            ItemDrop IArmorHelmetHeavymetal = IHelmetHeavymetal.GetComponent<ItemDrop>();
-            IArmorHelmetHeavymetal.m_itemData.m_dropPrefab = IHelmetHeavymetal;
-            IArmorHelmetHeavymetal.m_itemData.m_shared.m_name = "Heavymetal Helmet";
-            IArmorHelmetHeavymetal.m_itemData.m_shared.m_description = "A Helmet made of Heavymetal";
+            ItemDrop IhelmetHeavymetal = HelmetHeavymetal.GetComponent<ItemDrop>();
+            IhelmetHeavymetal.m_itemData.m_dropPrefab = HelmetHeavymetal;
+            IhelmetHeavymetal.m_itemData.m_shared.m_name = "Heavymetal Helmet";
+            IhelmetHeavymetal.m_itemData.m_shared.m_description = "A Helmet made of Heavymetal";
 
-            // Here the GameObject variable carries the armor name and the ItemDrop carries the "2"
-            // suffix. This is the reverse of the naming used for the craft materials, so check
-            // which variable is passed to RegisterPrefab.
-            GameObject IArmorHeavymetalChest = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/ArmorHeavymetalChest.prefab");
-            ItemDrop IArmorHeavymetalChest2 = IArmorHeavymetalChest.GetComponent<ItemDrop>();
-            IArmorHeavymetalChest2.m_itemData.m_dropPrefab = IArmorHeavymetalChest;
-            IArmorHeavymetalChest2.m_itemData.m_shared.m_name = "Heavymetal Chestplate";
-            IArmorHeavymetalChest2.m_itemData.m_shared.m_description = "A Chestpiece made of Heavymetal";
+            GameObject ArmorHeavymetalChest = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/ArmorHeavymetalChest.prefab");
+            ItemDrop IarmorHeavymetalChest = ArmorHeavymetalChest.GetComponent<ItemDrop>();
+            IarmorHeavymetalChest.m_itemData.m_dropPrefab = ArmorHeavymetalChest;
+            IarmorHeavymetalChest.m_itemData.m_shared.m_name = "Heavymetal Chestplate";
+            IarmorHeavymetalChest.m_itemData.m_shared.m_description = "A Chestpiece made of Heavymetal";
 
-            GameObject IArmorHeavymetalLegs = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/ArmorHeavymetalLegs.prefab");
-            ItemDrop IArmorHeavymetalLegs2 = IArmorHeavymetalLegs.GetComponent<ItemDrop>();
-            IArmorHeavymetalLegs2.m_itemData.m_dropPrefab = IArmorHeavymetalLegs;
-            IArmorHeavymetalLegs2.m_itemData.m_shared.m_name = "Heavymetal Greaves";
-            IArmorHeavymetalLegs2.m_itemData.m_shared.m_description = "Greaves made of Heavymetal";
+            GameObject ArmorHeavymetalLegs = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/ArmorHeavymetalLegs.prefab");
+            ItemDrop IarmorHeavymetalLegs = ArmorHeavymetalLegs.GetComponent<ItemDrop>();
+            IarmorHeavymetalLegs.m_itemData.m_dropPrefab = ArmorHeavymetalLegs;
+            IarmorHeavymetalLegs.m_itemData.m_shared.m_name = "Heavymetal Greaves";
+            IarmorHeavymetalLegs.m_itemData.m_shared.m_description = "Greaves made of Heavymetal";
 
             // The cape is registered under "CapeHeavymetal". That key must match the RegisterItem
             // and RegisterRecipe strings for the Heavymetal cape in InitObjects.
-            GameObject ICapeHeavymetal = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/CapeHeavymetal.prefab");
-            ItemDrop ICapeHeavymetal2 = ICapeHeavymetal.GetComponent<ItemDrop>();
-            ICapeHeavymetal2.m_itemData.m_dropPrefab = ICapeHeavymetal;
-            ICapeHeavymetal2.m_itemData.m_shared.m_name = "Heavymetal Cape";
-            ICapeHeavymetal2.m_itemData.m_shared.m_description = "A Cape made of Heavymetal";
+            GameObject CapeHeavymetal = ab.LoadAsset<GameObject>("Assets/ValEx/Armor/Heavymetal/CapeHeavymetal.prefab");
+            ItemDrop IcapeHeavymetal = CapeHeavymetal.GetComponent<ItemDrop>();
+            IcapeHeavymetal.m_itemData.m_dropPrefab = CapeHeavymetal;
+            IcapeHeavymetal.m_itemData.m_shared.m_name = "Heavymetal Cape";
+            IcapeHeavymetal.m_itemData.m_shared.m_description = "A Cape made of Heavymetal";
 
             //Weapons
 
@@ -837,7 +834,7 @@ namespace ValEx
                     PrefabManager.Instance, 
                     new object[] 
                     {
-                        IHelmetHeavymetal,
+                        HelmetHeavymetal,
                         "HelmetHeavymetal"
                     }
                 );
@@ -849,7 +846,7 @@ namespace ValEx
                     PrefabManager.Instance,
                     new object[]
                     {
-                        IArmorHeavymetalChest,
+                        ArmorHeavymetalChest,
                         "ArmorHeavymetalChest"
                     }
                 );
@@ -861,7 +858,7 @@ namespace ValEx
                     PrefabManager.Instance,
                     new object[]
                     {
-                        IArmorHeavymetalLegs,
+                        ArmorHeavymetalLegs,
                         "ArmorHeavymetalLegs"
                     }
                 );
@@ -873,7 +870,7 @@ namespace ValEx
                     PrefabManager.Instance,
                     new object[]
                     {
-                        ICapeHeavymetal,
+                        CapeHeavymetal,
                         "CapeHeavymetal"
                     }
                 );
