@@ -42,10 +42,8 @@ namespace ValExMaterials.Pieces
                     }
                 }
             };
-            
-            // The returned piece is held in a local that nothing reads; registration happens
-            // through AddPiece itself.
-            var piece = AddPiece(pieceConfig);
+
+            AddPiece(pieceConfig);
         }
     }
 }
